@@ -1,0 +1,759 @@
+namespace DalraVan
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Collections;
+	using System.Threading;
+
+	
+	/// <summary>Defines the custom event handling methods for the IORWPMacroBarDataEvents interface.</summary>
+	internal sealed partial class IORWPMacroBarDataEvents_EventProvider : IORWPMacroBarDataEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// A weak reference, so that the provider does not keep the COM source object alive on its
+		/// own.
+		/// </summary>
+		private WeakReference m_wkConnectionPointContainer;
+		
+		/// <summary>
+		/// Holds one sink helper for each subscribed handler; null while nothing is subscribed.
+		/// </summary>
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		
+		/// <summary>
+		/// Shared by every sink; non-null exactly while at least one handler is advised.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		
+		/// <summary>
+		/// Looks up the connection point for the event interface and starts an empty sink list; it
+		/// runs only under the lock, when m_ConnectionPoint is null.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+			
+			//
+			// Locate a connection point corresponding to the IID.
+			//
+			System.Guid tmp0 = new Guid(new byte[] { 227, 172, 238, 124, 158, 213, 211, 17, 131, 148, 0, 192, 79, 123, 223, 16 });
+			// FindConnectionPoint takes the IID by ref, so a local copy is passed to keep tmp0
+			// unchanged.
+			System.Guid tmp1 = tmp0;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp1, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		
+		/// <summary>
+		/// Each add_ and remove_ pair below follows the same pattern; only the delegate field set
+		/// on or matched against the sink helper differs.
+		/// </summary>
+		public  void add_CurrentMacroChanged(IORWPMacroBarDataEvents_CurrentMacroChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				// Locking on this serializes add and remove across threads, so Init, Advise and
+				// the list update happen as one step for each subscription.
+				System.Threading.Monitor.Enter(this, ref acquired);
+				// The connection point is found lazily on the first subscription and again after
+				// the last one was removed, which reset it to null.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				// Each subscription gets its own sink and its own Advise cookie, even for the same
+				// event, so the remove path can Unadvise exactly one registration.
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				// Advise runs before the delegate and cookie are stored; if it throws, nothing is
+				// added to the list and the lock is still released in finally.
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_CurrentMacroChangedDelegate = value;
+				// The list is the only record of live cookies; remove and Dispose rely on it to
+				// Unadvise every sink that Advise registered.
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_CurrentMacroChanged(IORWPMacroBarDataEvents_CurrentMacroChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				// A null list means no sink was ever added, or the last one was already removed,
+				// so removing a handler then does nothing.
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					// The count is read once, so the loop bound is fixed before removal; every
+					// match path breaks right after RemoveAt, which keeps the shifted indices from
+					// being read.
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						// Only the first helper whose delegate equals the handler is removed, so a
+						// handler added twice needs two removes; a handler never added leaves the
+						// list unchanged.
+						bool tmp2 = tmp1.m_CurrentMacroChangedDelegate != null && tmp1.m_CurrentMacroChangedDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							// tmp is the count before removal, so a value above 1 means other
+							// sinks remain and the shared connection point must stay advised for
+							// them.
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							// Reached only when the removed sink was the last one: the connection
+							// point is released and both fields are nulled so the next add runs
+							// Init again.
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_MacroEntered(IORWPMacroBarDataEvents_MacroEnteredEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_MacroEnteredDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_MacroEntered(IORWPMacroBarDataEvents_MacroEnteredEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_MacroEnteredDelegate != null && tmp1.m_MacroEnteredDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_SymbolContextChanged(IORWPMacroBarDataEvents_SymbolContextChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_SymbolContextChangedDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_SymbolContextChanged(IORWPMacroBarDataEvents_SymbolContextChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_SymbolContextChangedDelegate != null && tmp1.m_SymbolContextChangedDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_MacroError(IORWPMacroBarDataEvents_MacroErrorEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_MacroErrorDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_MacroError(IORWPMacroBarDataEvents_MacroErrorEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_MacroErrorDelegate != null && tmp1.m_MacroErrorDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_MacroOptionsChanged(IORWPMacroBarDataEvents_MacroOptionsChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_MacroOptionsChangedDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_MacroOptionsChanged(IORWPMacroBarDataEvents_MacroOptionsChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_MacroOptionsChangedDelegate != null && tmp1.m_MacroOptionsChangedDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_HistoryChanged(IORWPMacroBarDataEvents_HistoryChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_HistoryChangedDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_HistoryChanged(IORWPMacroBarDataEvents_HistoryChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_HistoryChangedDelegate != null && tmp1.m_HistoryChangedDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_SymbolContextChangedWithGroup(IORWPMacroBarDataEvents_SymbolContextChangedWithGroupEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_SymbolContextChangedWithGroupDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_SymbolContextChangedWithGroup(IORWPMacroBarDataEvents_SymbolContextChangedWithGroupEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_SymbolContextChangedWithGroupDelegate != null && tmp1.m_SymbolContextChangedWithGroupDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void add_WindowLinkingGroupSymbolContextChanged(IORWPMacroBarDataEvents_WindowLinkingGroupSymbolContextChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int tmp0 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp0);
+				tmp.m_dwCookie = tmp0;
+				tmp.m_WindowLinkingGroupSymbolContextChangedDelegate = value;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		public  void remove_WindowLinkingGroupSymbolContextChanged(IORWPMacroBarDataEvents_WindowLinkingGroupSymbolContextChangedEventHandler value)
+		{
+			bool acquired = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref acquired);
+				if (m_aEventSinkHelpers != null)
+				{
+					//
+					// Walk the list of sink helpers removing any that match the event to remove
+					//
+					int tmp = m_aEventSinkHelpers.Count;
+					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					{
+						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						bool tmp2 = tmp1.m_WindowLinkingGroupSymbolContextChangedDelegate != null && tmp1.m_WindowLinkingGroupSymbolContextChangedDelegate.Equals(value);
+						if (tmp2)
+						{
+							m_aEventSinkHelpers.RemoveAt(tmp0);
+							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
+							if (tmp > 1)
+							{
+								break;
+							}
+							
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (acquired)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		//
+		// Constructor for EventProvider sub-object.
+		//
+		public IORWPMacroBarDataEvents_EventProvider(System.Object objWithConnectionPoints)
+		{
+			// The cast makes construction fail at once if the object does not implement
+			// IConnectionPointContainer, rather than on the first subscription.
+			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) objWithConnectionPoints, false);
+		}
+		
+		//
+		// Implement a Dispose method to give users a way to explicitly remove
+		// outstanding connections.
+		//
+		public void Dispose()
+		{
+			// Finalize does the release of outstanding connections; suppressing finalization
+			// afterwards keeps that cleanup from running a second time from the finalizer thread.
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}
+
+namespace DalraVan
+{
+	using System;
+	using System.Collections;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>Defines the creatable COM class (aka Application).</summary>
+	[ComImport]
+	[Guid("7CEEA81D-D59E-11D3-8394-00C04F7BDF10")]
+	[ComSourceInterfaces(typeof(DalraVan.IORWPApplicationEvents))]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class ApplicationClass : IORWPApplication, Application, IORWPApplicationEvents_Event
+	{
+		
+		/// <summary>
+		/// Members of this class are runtime-implemented COM calls; the DispId values must match
+		/// the server's type library, or late-bound calls reach the wrong member.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4670)]
+		public extern virtual void Quit();
+		
+		
+		/// <summary>
+		/// The class id travels as a BSTR string, not a Guid, and the new object is returned as
+		/// IUnknown.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		[DispId(4710)]
+		public extern virtual object CreateNewObject([In, MarshalAs(UnmanagedType.BStr)] string sClsidString);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		[DispId(4720)]
+		public extern virtual object CreateFromData([In, MarshalAs(UnmanagedType.IUnknown)] object Data);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		[DispId(4730)]
+		public extern virtual object OpenEasyLanguageDocument([In, MarshalAs(UnmanagedType.BStr)] string sClsidString, [In, MarshalAs(UnmanagedType.BStr)] string Name);
+		
+		
+		/// <summary>
+		/// SpecialName marks this as the getter of an indexed property, exposed to callers as
+		/// WorkspaceFromID[sID].
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(480)]
+		public extern virtual  Workspace get_WorkspaceFromID([In, MarshalAs(UnmanagedType.BStr)] string sID);
+		
+		
+		/// <summary>
+		/// The command is marshaled as a VARIANT, so any value the COM runtime can convert may be
+		/// passed.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4340)]
+		public extern virtual void ExecuteCommand([In, MarshalAs(UnmanagedType.Struct)] object Command);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4380)]
+		public extern virtual void ReportError([In, MarshalAs(UnmanagedType.BStr)] string Error);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[DispId(4500)]
+		public extern virtual object FindWindowObject([In, MarshalAs(UnmanagedType.BStr)] string WorkspaceName, [In] int WindowID);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4780)]
+		public extern virtual void Save();
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(20530)]
+		public extern virtual void Show([In] EORShowCmd cmd);
+		
+		
+		/// <summary>
+		/// Also an indexed property getter; the result comes back as a bare IUnknown that the
+		/// caller must cast to the expected interface.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		[DispId(4770)]
+		public extern virtual object get_ClientLayoutStorage([In, MarshalAs(UnmanagedType.BStr)] string Clsid);
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4880)]
+		public extern virtual void SaveAs();
+		
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4840)]
+		public extern virtual void Activate();
+	}
+}
