@@ -185,6 +185,52 @@ namespace DalraVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_CaptionEx([In] uint Usage);
+
+        // Window's events: the runtime forwards these to IORWPWindowEvents_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Open(IORWPWindowEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Open(IORWPWindowEvents_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(IORWPWindowEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(IORWPWindowEvents_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforePrint(IORWPWindowEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforePrint(IORWPWindowEvents_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Activate(IORWPWindowEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Activate(IORWPWindowEvents_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Deactivate(IORWPWindowEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Deactivate(IORWPWindowEvents_DeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Resize(IORWPWindowEvents_ResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Resize(IORWPWindowEvents_ResizeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Closed(IORWPWindowEvents_ClosedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Closed(IORWPWindowEvents_ClosedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_JoinGroup(IORWPWindowEvents_JoinGroupEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_JoinGroup(IORWPWindowEvents_JoinGroupEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_QuitGroup(IORWPWindowEvents_QuitGroupEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_QuitGroup(IORWPWindowEvents_QuitGroupEventHandler handler);
     }
 
 	/// <cat>Class</cat>
@@ -300,6 +346,82 @@ namespace DalraVan
         [DispId(1100)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OpenApp([In, MarshalAs(UnmanagedType.BStr)] string Clsid);
+
+        // Workspace's events: the runtime forwards these to IORWPWorkspaceEvents_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Open(IORWPWorkspaceEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Open(IORWPWorkspaceEvents_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(IORWPWorkspaceEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(IORWPWorkspaceEvents_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeSave(IORWPWorkspaceEvents_BeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeSave(IORWPWorkspaceEvents_BeforeSaveEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Rename(IORWPWorkspaceEvents_RenameEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Rename(IORWPWorkspaceEvents_RenameEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforePrint(IORWPWorkspaceEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforePrint(IORWPWorkspaceEvents_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Activate(IORWPWorkspaceEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Activate(IORWPWorkspaceEvents_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Deactivate(IORWPWorkspaceEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Deactivate(IORWPWorkspaceEvents_DeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Destroying(IORWPWorkspaceEvents_DestroyingEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Destroying(IORWPWorkspaceEvents_DestroyingEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowActivate(IORWPWorkspaceEvents_WindowActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowActivate(IORWPWorkspaceEvents_WindowActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowDeactivate(IORWPWorkspaceEvents_WindowDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowDeactivate(IORWPWorkspaceEvents_WindowDeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowBeforeClose(IORWPWorkspaceEvents_WindowBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowBeforeClose(IORWPWorkspaceEvents_WindowBeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowNew(IORWPWorkspaceEvents_WindowNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowNew(IORWPWorkspaceEvents_WindowNewEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowResize(IORWPWorkspaceEvents_WindowResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowResize(IORWPWorkspaceEvents_WindowResizeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowBeforePrint(IORWPWorkspaceEvents_WindowBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowBeforePrint(IORWPWorkspaceEvents_WindowBeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WindowDestroying(IORWPWorkspaceEvents_WindowDestroyingEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WindowDestroying(IORWPWorkspaceEvents_WindowDestroyingEventHandler handler);
 	}
 
 	/// <cat>Class</cat>

@@ -969,6 +969,39 @@ namespace DalraVan
 		{
 			GC.SuppressFinalize(this);
 		}
+
+		// The _Event interface's add_ and remove_ methods add to and remove from the event of the
+		// same name.
+		void IORWPWorkspaceEvents_Event.add_Open(IORWPWorkspaceEvents_OpenEventHandler handler) { Open += handler; }
+		void IORWPWorkspaceEvents_Event.remove_Open(IORWPWorkspaceEvents_OpenEventHandler handler) { Open -= handler; }
+		void IORWPWorkspaceEvents_Event.add_BeforeClose(IORWPWorkspaceEvents_BeforeCloseEventHandler handler) { BeforeClose += handler; }
+		void IORWPWorkspaceEvents_Event.remove_BeforeClose(IORWPWorkspaceEvents_BeforeCloseEventHandler handler) { BeforeClose -= handler; }
+		void IORWPWorkspaceEvents_Event.add_BeforeSave(IORWPWorkspaceEvents_BeforeSaveEventHandler handler) { BeforeSave += handler; }
+		void IORWPWorkspaceEvents_Event.remove_BeforeSave(IORWPWorkspaceEvents_BeforeSaveEventHandler handler) { BeforeSave -= handler; }
+		void IORWPWorkspaceEvents_Event.add_Rename(IORWPWorkspaceEvents_RenameEventHandler handler) { Rename += handler; }
+		void IORWPWorkspaceEvents_Event.remove_Rename(IORWPWorkspaceEvents_RenameEventHandler handler) { Rename -= handler; }
+		void IORWPWorkspaceEvents_Event.add_BeforePrint(IORWPWorkspaceEvents_BeforePrintEventHandler handler) { BeforePrint += handler; }
+		void IORWPWorkspaceEvents_Event.remove_BeforePrint(IORWPWorkspaceEvents_BeforePrintEventHandler handler) { BeforePrint -= handler; }
+		void IORWPWorkspaceEvents_Event.add_Activate(IORWPWorkspaceEvents_ActivateEventHandler handler) { Activate += handler; }
+		void IORWPWorkspaceEvents_Event.remove_Activate(IORWPWorkspaceEvents_ActivateEventHandler handler) { Activate -= handler; }
+		void IORWPWorkspaceEvents_Event.add_Deactivate(IORWPWorkspaceEvents_DeactivateEventHandler handler) { Deactivate += handler; }
+		void IORWPWorkspaceEvents_Event.remove_Deactivate(IORWPWorkspaceEvents_DeactivateEventHandler handler) { Deactivate -= handler; }
+		void IORWPWorkspaceEvents_Event.add_Destroying(IORWPWorkspaceEvents_DestroyingEventHandler handler) { Destroying += handler; }
+		void IORWPWorkspaceEvents_Event.remove_Destroying(IORWPWorkspaceEvents_DestroyingEventHandler handler) { Destroying -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowActivate(IORWPWorkspaceEvents_WindowActivateEventHandler handler) { WindowActivate += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowActivate(IORWPWorkspaceEvents_WindowActivateEventHandler handler) { WindowActivate -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowDeactivate(IORWPWorkspaceEvents_WindowDeactivateEventHandler handler) { WindowDeactivate += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowDeactivate(IORWPWorkspaceEvents_WindowDeactivateEventHandler handler) { WindowDeactivate -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowBeforeClose(IORWPWorkspaceEvents_WindowBeforeCloseEventHandler handler) { WindowBeforeClose += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowBeforeClose(IORWPWorkspaceEvents_WindowBeforeCloseEventHandler handler) { WindowBeforeClose -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowNew(IORWPWorkspaceEvents_WindowNewEventHandler handler) { WindowNew += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowNew(IORWPWorkspaceEvents_WindowNewEventHandler handler) { WindowNew -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowResize(IORWPWorkspaceEvents_WindowResizeEventHandler handler) { WindowResize += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowResize(IORWPWorkspaceEvents_WindowResizeEventHandler handler) { WindowResize -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowBeforePrint(IORWPWorkspaceEvents_WindowBeforePrintEventHandler handler) { WindowBeforePrint += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowBeforePrint(IORWPWorkspaceEvents_WindowBeforePrintEventHandler handler) { WindowBeforePrint -= handler; }
+		void IORWPWorkspaceEvents_Event.add_WindowDestroying(IORWPWorkspaceEvents_WindowDestroyingEventHandler handler) { WindowDestroying += handler; }
+		void IORWPWorkspaceEvents_Event.remove_WindowDestroying(IORWPWorkspaceEvents_WindowDestroyingEventHandler handler) { WindowDestroying -= handler; }
         
 	}
 }

@@ -755,5 +755,126 @@ namespace DalraVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4840)]
 		public extern virtual void Activate();
+
+		// Application's events: the runtime forwards these to IORWPApplicationEvents_EventProvider.
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowNew(IORWPApplicationEvents_WindowNewEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowNew(IORWPApplicationEvents_WindowNewEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void add_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler handler);
 	}
 }

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DalraVan
+{
+    internal sealed partial class IORWPBarEvents_EventProvider
+    {
+        /// <summary>
+        /// Releases the outstanding connections: unadvises every sink helper still in the list,
+        /// releases the connection point and clears both fields, so a later add runs Init again.
+        /// Dispose calls it directly, so it is a plain method and not a destructor.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IORWPBarEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}
