@@ -70,7 +70,7 @@ namespace DalraVan.Stubs
         public static TEvent Events<TEvent>(object source)
         {
             Type provider = typeof(TEvent).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            return (TEvent)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { source }, null);
+            return (TEvent)Activator.CreateInstance(provider, source);
         }
     }
 
@@ -110,9 +110,9 @@ namespace DalraVan.Stubs
             return point;
         }
 
-        internal void AddRef()
+        internal uint AddRef()
         {
-            References++;
+            return (uint)++References;
         }
 
         internal uint Release()
@@ -209,8 +209,7 @@ namespace DalraVan.Stubs
         {
             lock (Objects)
             {
-                Objects[self].AddRef();
-                return (uint)Objects[self].References;
+                return Objects[self].AddRef();
             }
         }
 
