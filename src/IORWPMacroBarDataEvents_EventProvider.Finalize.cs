@@ -8,22 +8,29 @@ namespace DalraVan
 		/// <summary>
 		/// Releases the outstanding connections: unadvises every sink helper still in the list,
 		/// releases the connection point and clears both fields, so a later add runs Init again.
-		/// Dispose calls it directly, so it is a plain method and not a destructor.
+		/// Dispose reaches it through reflection; the garbage collector runs it on the finalizer
+		/// thread, so it lets no exception out.
 		/// </summary>
-		private void Finalize()
+		~IORWPMacroBarDataEvents_EventProvider()
 		{
-			lock (this)
+			try
 			{
-				if (m_ConnectionPoint != null)
+				lock (this)
 				{
-					foreach (IORWPMacroBarDataEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					if (m_ConnectionPoint != null)
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						foreach (IORWPMacroBarDataEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
 					}
-					Marshal.ReleaseComObject(m_ConnectionPoint);
-					m_ConnectionPoint = null;
-					m_aEventSinkHelpers = null;
 				}
+			}
+			catch (Exception)
+			{
 			}
 		}
 	}

@@ -722,12 +722,12 @@ namespace DalraVan
         }
         
         /// <summary>
-        /// Runs the finalizer logic from the other part of this partial class directly, then
-        /// suppresses finalization so that logic does not run a second time.
+        /// Runs the finalizer logic from the other part of this partial class through reflection,
+        /// then suppresses finalization so that logic does not run a second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -929,7 +929,7 @@ namespace DalraVan
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -643,7 +643,7 @@ namespace DalraVan
 		{
 			// Finalize does the release of outstanding connections; suppressing finalization
 			// afterwards keeps that cleanup from running a second time from the finalizer thread.
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

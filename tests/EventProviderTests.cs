@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using DalraVan;
 using DalraVan.Stubs;
 using Xunit;
@@ -11,6 +12,25 @@ public class EventProviderTests
     {
         Assert.Equal(0, point.Advised);
         Assert.Equal(0, point.References);
+    }
+
+    // Adds a handler through a provider on a thread of its own, so that no stack holds the provider
+    // after it, and lets the garbage collector finalize it. The connection point's wrapper is kept
+    // alive, since Mono aborts on a call to a wrapper that it has finalized first.
+    private static void AddAndDrop<TEvent>(PlatformObject source, Action<TEvent> add)
+    {
+        object wrapper = null;
+        var thread = new Thread(() =>
+        {
+            TEvent events = PlatformObject.Events<TEvent>(source);
+            add(events);
+            wrapper = events.GetType().GetField("m_ConnectionPoint", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(events);
+        });
+        thread.Start();
+        thread.Join();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        GC.KeepAlive(wrapper);
     }
 
     // The six jobs: a handler added through an _Event interface hears its event until it is removed.
@@ -100,6 +120,9 @@ public class EventProviderTests
         Assert.False(again);
         Assert.Equal(1, calls);
         AssertReleased(window.Point<IORWPWindowEvents>());
+
+        AddAndDrop<IORWPWindowEvents_Event>(window, e => e.add_BeforeClose(handler));
+        AssertReleased(window.Point<IORWPWindowEvents>());
     }
 
     [Fact]
@@ -116,6 +139,9 @@ public class EventProviderTests
         toolbar.Raise<IORWPBarEvents>(s => s.Show());
 
         Assert.Equal(1, shown);
+        AssertReleased(toolbar.Point<IORWPBarEvents>());
+
+        AddAndDrop<IORWPBarEvents_Event>(toolbar, e => e.add_Show(handler));
         AssertReleased(toolbar.Point<IORWPBarEvents>());
     }
 
@@ -134,6 +160,9 @@ public class EventProviderTests
         macroBar.Raise<IORWPMacroBarDataEvents>(s => s.MacroError("SELL", 0, 4, "no symbol"));
 
         Assert.Equal(new[] { "BUY MSFT 1OO|9|3|not a number" }, got);
+        AssertReleased(macroBar.Point<IORWPMacroBarDataEvents>());
+
+        AddAndDrop<IORWPMacroBarDataEvents_Event>(macroBar, e => e.add_MacroError(handler));
         AssertReleased(macroBar.Point<IORWPMacroBarDataEvents>());
     }
 
@@ -165,6 +194,7 @@ public class EventProviderTests
         window.Raise<IORWPWindowEvents>(s => s.Resize(6));
         Assert.Equal(new[] { "second 5", "first 6" }, got);
         Assert.Equal(2, point.Lookups);
+        events.remove_Resize(first);
     }
 
     [Fact]
