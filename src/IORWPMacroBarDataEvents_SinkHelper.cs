@@ -38,33 +38,33 @@ namespace DalraVan
             }
         }
         
-        public void MacroEntered(string macro, int value)
+        public void MacroEntered(string macro, int result)
         {
             if ((m_MacroEnteredDelegate != null))
             {
-                m_MacroEnteredDelegate(macro, value);
+                m_MacroEnteredDelegate(macro, result);
                 return;
             }
         }
         
-        public void SymbolContextChanged(object context, object symbol)
+        public void SymbolContextChanged(object symbol, object interval)
         {
             if ((m_SymbolContextChangedDelegate != null))
             {
-                m_SymbolContextChangedDelegate(context, symbol);
+                m_SymbolContextChangedDelegate(symbol, interval);
                 return;
             }
         }
         
         /// <summary>
-        /// The line and column values are unsigned and passed through exactly as the COM caller
+        /// The token offset and length are unsigned and passed through exactly as the COM caller
         /// supplied them.
         /// </summary>
-        public void MacroError(string macro, uint line, uint column, string message)
+        public void MacroError(string macro, uint tokenOffset, uint tokenLength, string message)
         {
             if ((m_MacroErrorDelegate != null))
             {
-                m_MacroErrorDelegate(macro, line, column, message);
+                m_MacroErrorDelegate(macro, tokenOffset, tokenLength, message);
                 return;
             }
         }
@@ -78,33 +78,33 @@ namespace DalraVan
             }
         }
         
-        public void HistoryChanged(int count)
+        public void HistoryChanged(int type)
         {
             if ((m_HistoryChangedDelegate != null))
             {
-                m_HistoryChangedDelegate(count);
+                m_HistoryChangedDelegate(type);
                 return;
             }
         }
         
-        public void SymbolContextChangedWithGroup(string symbol, string group)
+        public void SymbolContextChangedWithGroup(string group, string symbol)
         {
             if ((m_SymbolContextChangedWithGroupDelegate != null))
             {
-                m_SymbolContextChangedWithGroupDelegate(symbol, group);
+                m_SymbolContextChangedWithGroupDelegate(group, symbol);
                 return;
             }
         }
         
         /// <summary>
-        /// The group and context arrive as untyped COM objects. The enum values pass through
+        /// The group and interval arrive as untyped COM objects. The enum values pass through
         /// without any range check.
         /// </summary>
-        public void WindowLinkingGroupSymbolContextChanged(object group, ETSSymbolContextChange change, EORWindowLinkingLinkType linkType, string symbol, object context)
+        public void WindowLinkingGroupSymbolContextChanged(object group, ETSSymbolContextChange change, EORWindowLinkingLinkType linkType, string symbol, object interval)
         {
             if ((m_WindowLinkingGroupSymbolContextChangedDelegate != null))
             {
-                m_WindowLinkingGroupSymbolContextChangedDelegate(group, change, linkType, symbol, context);
+                m_WindowLinkingGroupSymbolContextChangedDelegate(group, change, linkType, symbol, interval);
                 return;
             }
         }

@@ -93,11 +93,11 @@ namespace DalraVan
             }
         }
         
-        public void Resize(uint size)
+        public void Resize(uint resizeType)
         {
             if ((m_ResizeDelegate != null))
             {
-                m_ResizeDelegate(size);
+                m_ResizeDelegate(resizeType);
                 return;
             }
         }

@@ -1,4 +1,3 @@
-using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 namespace DalraVan
 {
@@ -31,11 +30,11 @@ namespace DalraVan
         /// registration, so it must keep that value for as long as the sink stays connected.
         /// </summary>
         public int m_dwCookie;
-        public void Open(int value)
+        public void Open(int openStatus)
         {
             if (this.m_OpenDelegate != null)
             {
-                this.m_OpenDelegate(value);
+                this.m_OpenDelegate(openStatus);
                 return;
             }
         }
@@ -65,11 +64,11 @@ namespace DalraVan
                 return;
             }
         }
-        public void Rename(string name)
+        public void Rename(string oldName)
         {
             if (this.m_RenameDelegate != null)
             {
-                this.m_RenameDelegate(name);
+                this.m_RenameDelegate(oldName);
                 return;
             }
         }
@@ -141,13 +140,13 @@ namespace DalraVan
             }
         }
         /// <summary>
-        /// The uint value is forwarded without range checks or conversion.
+        /// The resize type is forwarded without range checks or conversion.
         /// </summary>
-        public void WindowResize(object window, uint value)
+        public void WindowResize(object window, uint resizeType)
         {
             if (this.m_WindowResizeDelegate != null)
             {
-                this.m_WindowResizeDelegate(window, value);
+                this.m_WindowResizeDelegate(window, resizeType);
                 return;
             }
         }

@@ -40,7 +40,7 @@ namespace DalraVan
         /// <summary>
         /// Hands both arguments to the handler unchanged; this class never reads them.
         /// </summary>
-        public void ApplicationActivate(Application a, bool b)
+        public void ApplicationActivate(Application pApplication, bool bActivate)
         {
             // The empty branch is required: calling a null delegate would throw a
             // NullReferenceException back into the COM caller. Each method below applies the same
@@ -50,29 +50,29 @@ namespace DalraVan
             }
             else
             {
-                this.m_ApplicationActivateDelegate(a, b);
+                this.m_ApplicationActivateDelegate(pApplication, bActivate);
             }
         }
 
-        public void ApplicationClosed(Application a)
+        public void ApplicationClosed(Application Application)
         {
             if (this.m_ApplicationClosedDelegate == null)
             {
             }
             else
             {
-                this.m_ApplicationClosedDelegate(a);
+                this.m_ApplicationClosedDelegate(Application);
             }
         }
 
-        public void ApplicationCreated(Application a)
+        public void ApplicationCreated(Application Application)
         {
             if (this.m_ApplicationCreatedDelegate == null)
             {
             }
             else
             {
-                this.m_ApplicationCreatedDelegate(a);
+                this.m_ApplicationCreatedDelegate(Application);
             }
         }
 
@@ -81,25 +81,25 @@ namespace DalraVan
         /// callback returns. With no handler attached, the flag goes back exactly as the platform
         /// sent it.
         /// </summary>
-        public void BeforeWorkOffline(ref bool a)
+        public void BeforeWorkOffline(ref bool Cancel)
         {
             if (this.m_BeforeWorkOfflineDelegate == null)
             {
             }
             else
             {
-                this.m_BeforeWorkOfflineDelegate(ref a);
+                this.m_BeforeWorkOfflineDelegate(ref Cancel);
             }
         }
 
-        public void CustomizationChanged(uint a)
+        public void CustomizationChanged(uint dwProcessId)
         {
             if (this.m_CustomizationChangedDelegate == null)
             {
             }
             else
             {
-                this.m_CustomizationChangedDelegate(a);
+                this.m_CustomizationChangedDelegate(dwProcessId);
             }
         }
 
@@ -125,25 +125,25 @@ namespace DalraVan
             }
         }
 
-        public void FireBarCloseBehaviorChanged(uint a)
+        public void FireBarCloseBehaviorChanged(uint behavior)
         {
             if (this.m_FireBarCloseBehaviorChangedDelegate == null)
             {
             }
             else
             {
-                this.m_FireBarCloseBehaviorChangedDelegate(a);
+                this.m_FireBarCloseBehaviorChangedDelegate(behavior);
             }
         }
 
-        public void OptionsChanged(uint a)
+        public void OptionsChanged(uint UpdateID)
         {
             if (this.m_OptionsChangedDelegate == null)
             {
             }
             else
             {
-                this.m_OptionsChangedDelegate(a);
+                this.m_OptionsChangedDelegate(UpdateID);
             }
         }
 
@@ -151,14 +151,14 @@ namespace DalraVan
         /// Same by-reference rule as BeforeWorkOffline: only an attached handler can change the
         /// flag before the platform reads it back.
         /// </summary>
-        public void PlatformBeforeQuit(ref bool a)
+        public void PlatformBeforeQuit(ref bool Cancel)
         {
             if (this.m_PlatformBeforeQuitDelegate == null)
             {
             }
             else
             {
-                this.m_PlatformBeforeQuitDelegate(ref a);
+                this.m_PlatformBeforeQuitDelegate(ref Cancel);
             }
         }
 
@@ -176,39 +176,39 @@ namespace DalraVan
         /// <summary>
         /// Both numbers pass through unchanged in the same order, and no range is checked here.
         /// </summary>
-        public void PopupCloseAll(uint a, uint b)
+        public void PopupCloseAll(uint nSourceWnd, uint dwThreadID)
         {
             if (this.m_PopupCloseAllDelegate == null)
             {
             }
             else
             {
-                this.m_PopupCloseAllDelegate(a, b);
+                this.m_PopupCloseAllDelegate(nSourceWnd, dwThreadID);
             }
         }
 
         /// <summary>
         /// Passes the two numbers through in order without checking them, like PopupCloseAll.
         /// </summary>
-        public void ToolbarReload(uint a, uint b)
+        public void ToolbarReload(uint dwAppToolbarID, uint dwThreadID)
         {
             if (this.m_ToolbarReloadDelegate == null)
             {
             }
             else
             {
-                this.m_ToolbarReloadDelegate(a, b);
+                this.m_ToolbarReloadDelegate(dwAppToolbarID, dwThreadID);
             }
         }
 
-        public void VisualManagerChanged(uint a)
+        public void VisualManagerChanged(uint dwStyle)
         {
             if (this.m_VisualManagerChangedDelegate == null)
             {
             }
             else
             {
-                this.m_VisualManagerChangedDelegate(a);
+                this.m_VisualManagerChangedDelegate(dwStyle);
             }
         }
     }
