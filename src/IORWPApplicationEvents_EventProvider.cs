@@ -22,10 +22,8 @@ namespace DalraVan
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-			Guid database = new Guid(new byte[] { 0xef, 0xac, 0xee, 0x7c, 0x9e, 0xd5, 0xd3, 0x11, 0x83, 0x94, 0x0, 0xc0, 0x4f, 0x7b, 0xdf, 0x10 });
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref database, out tmp);
-			m_ConnectionPoint = tmp;
+			Guid iid = typeof(IORWPApplicationEvents).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -16,10 +16,8 @@ namespace DalraVan
         private void Init()
         {
             // This identifier selects the toolbar events interface in FindConnectionPoint.
-            System.Guid guid = new System.Guid(new byte[] { 246, 172, 238, 124, 158, 213, 211, 17, 131, 148, 0, 192, 79, 123, 223, 16 });
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid guid = typeof(IORWPBarEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -31,17 +31,11 @@ namespace DalraVan
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			
 			//
 			// Locate a connection point corresponding to the IID.
 			//
-			System.Guid tmp0 = new Guid(new byte[] { 227, 172, 238, 124, 158, 213, 211, 17, 131, 148, 0, 192, 79, 123, 223, 16 });
-			// FindConnectionPoint takes the IID by ref, so a local copy is passed to keep tmp0
-			// unchanged.
-			System.Guid tmp1 = tmp0;
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp1, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			System.Guid iid = typeof(IORWPMacroBarDataEvents).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -25,10 +25,8 @@ namespace DalraVan
         private void Init()
         {
             // This identifier selects the window events interface in FindConnectionPoint.
-            System.Guid guid = new System.Guid(new byte[] { 245, 172, 238, 124, 158, 213, 211, 17, 131, 148, 0, 192, 79, 123, 223, 16 });
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid guid = typeof(IORWPWindowEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -31,13 +31,11 @@ namespace DalraVan
 		/// </summary>
 		private void  Init()
         {
-			IConnectionPoint tempConnectionPoint = null;
             // Interface ID of the source interface. FindConnectionPoint uses it to pick the
             // matching connection point from the container.
-            Guid eventsGuid = new System.Guid(new byte[] {0xf2, 0xac, 0xee, 0x7c, 0x9e, 0xd5, 0xd3, 0x11, 0x83, 0x94, 0x0, 0xc0, 0x4f, 0x7b, 0xdf, 0x10});
+            Guid eventsGuid = typeof(IORWPWorkspaceEvents).GUID;
 
-			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

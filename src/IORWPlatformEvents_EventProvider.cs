@@ -32,19 +32,16 @@ namespace DalraVan {
     /// </summary>
     private void Init()
     {
-      IConnectionPoint tmpConnectionPoint;
-      IConnectionPointContainer tmpConnectionPointContainer;
+      IConnectionPointContainer connectionPointContainer;
 
       // The container is held only weakly. If it has been collected, Target is null and the call
       // below fails, so the caller must keep the container alive while subscribing.
-      tmpConnectionPointContainer = (IConnectionPointContainer)m_wkConnectionPointContainer.Target;
+      connectionPointContainer = (IConnectionPointContainer)m_wkConnectionPointContainer.Target;
 
       // This is the interface identifier of the event interface this provider serves. It is looked
       // up once per Init and shared by every event this provider exposes.
-      Guid tmp_uuid = new Guid(new byte[] { 13, 173, 238, 124, 158, 213, 211, 17, 131, 148, 0, 192, 79, 123, 223, 16 });
-      tmpConnectionPointContainer.FindConnectionPoint(ref tmp_uuid, out tmpConnectionPoint);
-
-      m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+      Guid iid = typeof(IORWPlatformEvents).GUID;
+      connectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 
       // A new, empty list goes with each new connection point. Cookies from an earlier connection
       // point are never reused.
