@@ -30,11 +30,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after a new workspace is created.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceCreated"]/*' />
-		public void add_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler a)
+		public void add_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -42,12 +42,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceCreatedDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceCreatedDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -59,11 +59,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after a new workspace is created.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceCreated"]/*' />
-		public void remove_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler a)
+		public void remove_WorkspaceCreated(IORWPApplicationEvents_WorkspaceCreatedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -74,11 +74,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceCreatedDelegate != null && b.m_WorkspaceCreatedDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceCreatedDelegate != null && sinkHelper.m_WorkspaceCreatedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -100,11 +100,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after a workspace is opened.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceOpen"]/*' />
-		public void add_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler a)
+		public void add_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -112,12 +112,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceOpenDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceOpenDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -129,11 +129,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after a workspace is opened.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceOpen"]/*' />
-		public void remove_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler a)
+		public void remove_WorkspaceOpen(IORWPApplicationEvents_WorkspaceOpenEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -144,11 +144,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceOpenDelegate != null && b.m_WorkspaceOpenDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceOpenDelegate != null && sinkHelper.m_WorkspaceOpenDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -170,11 +170,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace window is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforeClose"]/*' />
-		public void add_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler a)
+		public void add_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -182,12 +182,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceBeforeCloseDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceBeforeCloseDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -199,11 +199,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace window is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforeClose"]/*' />
-		public void remove_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler a)
+		public void remove_WorkspaceBeforeClose(IORWPApplicationEvents_WorkspaceBeforeCloseEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -214,11 +214,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceBeforeCloseDelegate != null && b.m_WorkspaceBeforeCloseDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceBeforeCloseDelegate != null && sinkHelper.m_WorkspaceBeforeCloseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -240,11 +240,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is saved.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforeSave"]/*' />
-		public void add_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler a)
+		public void add_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -252,12 +252,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceBeforeSaveDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceBeforeSaveDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -269,11 +269,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is saved.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforeSave"]/*' />
-		public void remove_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler a)
+		public void remove_WorkspaceBeforeSave(IORWPApplicationEvents_WorkspaceBeforeSaveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -284,11 +284,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceBeforeSaveDelegate != null && b.m_WorkspaceBeforeSaveDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceBeforeSaveDelegate != null && sinkHelper.m_WorkspaceBeforeSaveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -310,11 +310,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace is renamed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceRename"]/*' />
-		public void add_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler a)
+		public void add_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -322,12 +322,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceRenameDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceRenameDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -339,11 +339,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace is renamed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceRename"]/*' />
-		public void remove_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler a)
+		public void remove_WorkspaceRename(IORWPApplicationEvents_WorkspaceRenameEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -354,11 +354,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceRenameDelegate != null && b.m_WorkspaceRenameDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceRenameDelegate != null && sinkHelper.m_WorkspaceRenameDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -380,11 +380,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is printed, gives user an opportunity to change print settings or cancel printing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforePrint"]/*' />
-		public void add_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler a)
+		public void add_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -392,12 +392,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceBeforePrintDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceBeforePrintDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -409,11 +409,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is printed, gives user an opportunity to change print settings or cancel printing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceBeforePrint"]/*' />
-		public void remove_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler a)
+		public void remove_WorkspaceBeforePrint(IORWPApplicationEvents_WorkspaceBeforePrintEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -424,11 +424,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceBeforePrintDelegate != null && b.m_WorkspaceBeforePrintDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceBeforePrintDelegate != null && sinkHelper.m_WorkspaceBeforePrintDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -450,11 +450,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceActivate"]/*' />
-		public void add_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler a)
+		public void add_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -462,12 +462,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceActivateDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceActivateDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -479,11 +479,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceActivate"]/*' />
-		public void remove_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler a)
+		public void remove_WorkspaceActivate(IORWPApplicationEvents_WorkspaceActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -494,11 +494,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceActivateDelegate != null && b.m_WorkspaceActivateDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceActivateDelegate != null && sinkHelper.m_WorkspaceActivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -520,11 +520,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace loses focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceDeactivate"]/*' />
-		public void add_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler a)
+		public void add_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -532,12 +532,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceDeactivateDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceDeactivateDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -549,11 +549,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the workspace loses focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceDeactivate"]/*' />
-		public void remove_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler a)
+		public void remove_WorkspaceDeactivate(IORWPApplicationEvents_WorkspaceDeactivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -564,11 +564,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceDeactivateDelegate != null && b.m_WorkspaceDeactivateDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceDeactivateDelegate != null && sinkHelper.m_WorkspaceDeactivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -590,11 +590,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is destroyed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceDestroying"]/*' />
-		public void add_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler a)
+		public void add_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -602,12 +602,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WorkspaceDestroyingDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WorkspaceDestroyingDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -619,11 +619,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the workspace is destroyed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WorkspaceDestroying"]/*' />
-		public void remove_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler a)
+		public void remove_WorkspaceDestroying(IORWPApplicationEvents_WorkspaceDestroyingEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -634,11 +634,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WorkspaceDestroyingDelegate != null && b.m_WorkspaceDestroyingDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WorkspaceDestroyingDelegate != null && sinkHelper.m_WorkspaceDestroyingDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -660,11 +660,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the window gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowActivate"]/*' />
-		public void add_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler a)
+		public void add_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -672,12 +672,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowActivateDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowActivateDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -689,11 +689,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the window gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowActivate"]/*' />
-		public void remove_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler a)
+		public void remove_WindowActivate(IORWPApplicationEvents_WindowActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -704,11 +704,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowActivateDelegate != null && b.m_WindowActivateDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowActivateDelegate != null && sinkHelper.m_WindowActivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -730,11 +730,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the window loses focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowDeactivate"]/*' />
-		public void add_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler a)
+		public void add_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -742,12 +742,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowDeactivateDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowDeactivateDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -759,11 +759,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the window loses focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowDeactivate"]/*' />
-		public void remove_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler a)
+		public void remove_WindowDeactivate(IORWPApplicationEvents_WindowDeactivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -774,11 +774,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowDeactivateDelegate != null && b.m_WindowDeactivateDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowDeactivateDelegate != null && sinkHelper.m_WindowDeactivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -800,11 +800,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowBeforeClose"]/*' />
-		public void add_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler a)
+		public void add_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -812,12 +812,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowBeforeCloseDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowBeforeCloseDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -829,11 +829,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowBeforeClose"]/*' />
-		public void remove_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler a)
+		public void remove_WindowBeforeClose(IORWPApplicationEvents_WindowBeforeCloseEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -844,11 +844,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowBeforeCloseDelegate != null && b.m_WindowBeforeCloseDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowBeforeCloseDelegate != null && sinkHelper.m_WindowBeforeCloseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -870,11 +870,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when a new window of an ORWorkspace object has been opened.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowNew"]/*' />
-		public void add_WindowNew(IORWPApplicationEvents_WindowNewEventHandler a)
+		public void add_WindowNew(IORWPApplicationEvents_WindowNewEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -882,12 +882,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowNewDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowNewDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -899,11 +899,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when a new window of an ORWorkspace object has been opened.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowNew"]/*' />
-		public void remove_WindowNew(IORWPApplicationEvents_WindowNewEventHandler a)
+		public void remove_WindowNew(IORWPApplicationEvents_WindowNewEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -914,11 +914,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowNewDelegate != null && b.m_WindowNewDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowNewDelegate != null && sinkHelper.m_WindowNewDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -940,11 +940,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just after the window has been resized.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowResize"]/*' />
-		public void add_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler a)
+		public void add_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -952,12 +952,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowResizeDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowResizeDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -969,11 +969,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just after the window has been resized.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowResize"]/*' />
-		public void remove_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler a)
+		public void remove_WindowResize(IORWPApplicationEvents_WindowResizeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -984,11 +984,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowResizeDelegate != null && b.m_WindowResizeDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowResizeDelegate != null && sinkHelper.m_WindowResizeDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1010,11 +1010,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window contents are printed, gives user an opportunity to change print settings or cancel printing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowBeforePrint"]/*' />
-		public void add_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler a)
+		public void add_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1022,12 +1022,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowBeforePrintDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowBeforePrintDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1039,11 +1039,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window contents are printed, gives user an opportunity to change print settings or cancel printing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowBeforePrint"]/*' />
-		public void remove_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler a)
+		public void remove_WindowBeforePrint(IORWPApplicationEvents_WindowBeforePrintEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1054,11 +1054,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowBeforePrintDelegate != null && b.m_WindowBeforePrintDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowBeforePrintDelegate != null && sinkHelper.m_WindowBeforePrintDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1080,11 +1080,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the application is closed, gives user an opportunity to cancel the closing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationBeforeQuit"]/*' />
-		public void add_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler a)
+		public void add_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1092,12 +1092,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ApplicationBeforeQuitDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ApplicationBeforeQuitDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1109,11 +1109,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the application is closed, gives user an opportunity to cancel the closing.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationBeforeQuit"]/*' />
-		public void remove_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler a)
+		public void remove_ApplicationBeforeQuit(IORWPApplicationEvents_ApplicationBeforeQuitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1124,11 +1124,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ApplicationBeforeQuitDelegate != null && b.m_ApplicationBeforeQuitDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ApplicationBeforeQuitDelegate != null && sinkHelper.m_ApplicationBeforeQuitDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1150,11 +1150,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the application is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationOnQuit"]/*' />
-		public void add_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler a)
+		public void add_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1162,12 +1162,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ApplicationOnQuitDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ApplicationOnQuitDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1179,11 +1179,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the application is closed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationOnQuit"]/*' />
-		public void remove_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler a)
+		public void remove_ApplicationOnQuit(IORWPApplicationEvents_ApplicationOnQuitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1194,11 +1194,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ApplicationOnQuitDelegate != null && b.m_ApplicationOnQuitDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ApplicationOnQuitDelegate != null && sinkHelper.m_ApplicationOnQuitDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1220,11 +1220,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the application gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationActivate"]/*' />
-		public void add_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler a)
+		public void add_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1232,12 +1232,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ApplicationActivateDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ApplicationActivateDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1249,11 +1249,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the application gets focus.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationActivate"]/*' />
-		public void remove_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler a)
+		public void remove_ApplicationActivate(IORWPApplicationEvents_ApplicationActivateEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1264,11 +1264,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ApplicationActivateDelegate != null && b.m_ApplicationActivateDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ApplicationActivateDelegate != null && sinkHelper.m_ApplicationActivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1290,11 +1290,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after an object is copied and accepted and the copied objects are displayed in workspace.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowCopy"]/*' />
-		public void add_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler a)
+		public void add_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1302,12 +1302,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowCopyDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowCopyDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1319,11 +1319,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after an object is copied and accepted and the copied objects are displayed in workspace.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowCopy"]/*' />
-		public void remove_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler a)
+		public void remove_WindowCopy(IORWPApplicationEvents_WindowCopyEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1334,11 +1334,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowCopyDelegate != null && b.m_WindowCopyDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowCopyDelegate != null && sinkHelper.m_WindowCopyDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1360,11 +1360,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs before an object is saved.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationSave"]/*' />
-		public void add_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler a)
+		public void add_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1372,12 +1372,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ApplicationSaveDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ApplicationSaveDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1389,11 +1389,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs before an object is saved.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ApplicationSave"]/*' />
-		public void remove_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler a)
+		public void remove_ApplicationSave(IORWPApplicationEvents_ApplicationSaveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1404,11 +1404,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ApplicationSaveDelegate != null && b.m_ApplicationSaveDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ApplicationSaveDelegate != null && sinkHelper.m_ApplicationSaveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1430,11 +1430,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window is destroyed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowDestroying"]/*' />
-		public void add_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler a)
+		public void add_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1442,12 +1442,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_WindowDestroyingDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowDestroyingDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1459,11 +1459,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs just before the window is destroyed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.WindowDestroying"]/*' />
-		public void remove_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler a)
+		public void remove_WindowDestroying(IORWPApplicationEvents_WindowDestroyingEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1474,11 +1474,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_WindowDestroyingDelegate != null && b.m_WindowDestroyingDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_WindowDestroyingDelegate != null && sinkHelper.m_WindowDestroyingDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1500,11 +1500,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the ControlBar property has been changed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ControlBarPropertyChanged"]/*' />
-		public void add_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler a)
+		public void add_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1512,12 +1512,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ControlBarPropertyChangedDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ControlBarPropertyChangedDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1529,11 +1529,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs when the ControlBar property has been changed.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ControlBarPropertyChanged"]/*' />
-		public void remove_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler a)
+		public void remove_ControlBarPropertyChanged(IORWPApplicationEvents_ControlBarPropertyChangedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1544,11 +1544,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ControlBarPropertyChangedDelegate != null && b.m_ControlBarPropertyChangedDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ControlBarPropertyChangedDelegate != null && sinkHelper.m_ControlBarPropertyChangedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1570,11 +1570,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after that the user has done some actions on the ControlBar.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ControlBarAction"]/*' />
-		public void add_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler a)
+		public void add_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1582,12 +1582,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ControlBarActionDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ControlBarActionDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1599,11 +1599,11 @@ namespace DalraVan
 		///<summary>
 		/// Occurs after that the user has done some actions on the ControlBar.
 		///</summary>
-		/// <param name='a'>
+		/// <param name='handler'>
 		/// Handler for event
 		/// </param>
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.ControlBarAction"]/*' />
-		public void remove_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler a)
+		public void remove_ControlBarAction(IORWPApplicationEvents_ControlBarActionEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1614,11 +1614,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_ControlBarActionDelegate != null && b.m_ControlBarActionDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_ControlBarActionDelegate != null && sinkHelper.m_ControlBarActionDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1638,7 +1638,7 @@ namespace DalraVan
 		}
 
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.OnUICommandInvoked"]/*' />
-		public void add_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler a)
+		public void add_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1646,12 +1646,12 @@ namespace DalraVan
 				Monitor.Enter(this, ref lockTaken);
 				if(m_ConnectionPoint == null)
 					Init();
-				IORWPApplicationEvents_SinkHelper b = new IORWPApplicationEvents_SinkHelper();
-				int c = 0;
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_OnUICommandInvokedDelegate += a;
-				m_aEventSinkHelpers.Add(b);
+				IORWPApplicationEvents_SinkHelper sinkHelper = new IORWPApplicationEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnUICommandInvokedDelegate += handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1661,7 +1661,7 @@ namespace DalraVan
 		}
 
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.OnUICommandInvoked"]/*' />
-		public void remove_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler a)
+		public void remove_OnUICommandInvoked(IORWPApplicationEvents_OnUICommandInvokedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1672,11 +1672,11 @@ namespace DalraVan
 					int intCount = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < intCount; i++)
 					{
-						IORWPApplicationEvents_SinkHelper b = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if(b.m_OnUICommandInvokedDelegate != null && b.m_OnUICommandInvokedDelegate.Equals(a))
+						IORWPApplicationEvents_SinkHelper sinkHelper = (IORWPApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(sinkHelper.m_OnUICommandInvokedDelegate != null && sinkHelper.m_OnUICommandInvokedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(b.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (intCount == 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1696,9 +1696,9 @@ namespace DalraVan
 		}
 
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.IORWPApplicationEvents_EventProvider"]/*' />
-		public IORWPApplicationEvents_EventProvider(object a)
+		public IORWPApplicationEvents_EventProvider(object connectionPointContainer)
 		{
-			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) a, false);
+			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer, false);
 		}
 
 		/// <include file='DalraVan.xml' path='doc/member[@name="IORWPApplicationEvents_EventProvider.Dispose"]/*' />
