@@ -60,16 +60,16 @@ namespace DalraVan
 				
 				// Each subscription gets its own sink and its own Advise cookie, even for the same
 				// event, so the remove path can Unadvise exactly one registration.
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
 				// Advise runs before the delegate and cookie are stored; if it throws, nothing is
 				// added to the list and the lock is still released in finally.
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_CurrentMacroChangedDelegate = value;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_CurrentMacroChangedDelegate = value;
 				// The list is the only record of live cookies; remove and Dispose rely on it to
 				// Unadvise every sink that Advise registered.
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -93,25 +93,24 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
+					int count = m_aEventSinkHelpers.Count;
 					// The count is read once, so the loop bound is fixed before removal; every
 					// match path breaks right after RemoveAt, which keeps the shifted indices from
 					// being read.
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
 						// Only the first helper whose delegate equals the handler is removed, so a
 						// handler added twice needs two removes; a handler never added leaves the
 						// list unchanged.
-						bool tmp2 = tmp1.m_CurrentMacroChangedDelegate != null && tmp1.m_CurrentMacroChangedDelegate.Equals(value);
-						if (tmp2)
+						if (sinkHelper.m_CurrentMacroChangedDelegate != null && sinkHelper.m_CurrentMacroChangedDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							// tmp is the count before removal, so a value above 1 means other
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count was read before removal, so a value above 1 means other
 							// sinks remain and the shared connection point must stay advised for
 							// them.
-							if (tmp > 1)
+							if (count > 1)
 							{
 								break;
 							}
@@ -147,12 +146,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_MacroEnteredDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MacroEnteredDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -174,16 +173,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_MacroEnteredDelegate != null && tmp1.m_MacroEnteredDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MacroEnteredDelegate != null && sinkHelper.m_MacroEnteredDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -216,12 +214,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_SymbolContextChangedDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SymbolContextChangedDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -243,16 +241,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_SymbolContextChangedDelegate != null && tmp1.m_SymbolContextChangedDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_SymbolContextChangedDelegate != null && sinkHelper.m_SymbolContextChangedDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -285,12 +282,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_MacroErrorDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MacroErrorDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -312,16 +309,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_MacroErrorDelegate != null && tmp1.m_MacroErrorDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MacroErrorDelegate != null && sinkHelper.m_MacroErrorDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -354,12 +350,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_MacroOptionsChangedDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MacroOptionsChangedDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -381,16 +377,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_MacroOptionsChangedDelegate != null && tmp1.m_MacroOptionsChangedDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MacroOptionsChangedDelegate != null && sinkHelper.m_MacroOptionsChangedDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -423,12 +418,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_HistoryChangedDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_HistoryChangedDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -450,16 +445,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_HistoryChangedDelegate != null && tmp1.m_HistoryChangedDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_HistoryChangedDelegate != null && sinkHelper.m_HistoryChangedDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -492,12 +486,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_SymbolContextChangedWithGroupDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SymbolContextChangedWithGroupDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -519,16 +513,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_SymbolContextChangedWithGroupDelegate != null && tmp1.m_SymbolContextChangedWithGroupDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_SymbolContextChangedWithGroupDelegate != null && sinkHelper.m_SymbolContextChangedWithGroupDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
@@ -561,12 +554,12 @@ namespace DalraVan
 					Init();
 				}
 				
-				IORWPMacroBarDataEvents_SinkHelper tmp = new IORWPMacroBarDataEvents_SinkHelper() ;
-				int tmp0 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp0);
-				tmp.m_dwCookie = tmp0;
-				tmp.m_WindowLinkingGroupSymbolContextChangedDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				IORWPMacroBarDataEvents_SinkHelper sinkHelper = new IORWPMacroBarDataEvents_SinkHelper() ;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WindowLinkingGroupSymbolContextChangedDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -588,16 +581,15 @@ namespace DalraVan
 					//
 					// Walk the list of sink helpers removing any that match the event to remove
 					//
-					int tmp = m_aEventSinkHelpers.Count;
-					for (int tmp0 = 0; tmp0 < tmp; tmp0++)
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
 					{
-						IORWPMacroBarDataEvents_SinkHelper tmp1 = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[tmp0];
-						bool tmp2 = tmp1.m_WindowLinkingGroupSymbolContextChangedDelegate != null && tmp1.m_WindowLinkingGroupSymbolContextChangedDelegate.Equals(value);
-						if (tmp2)
+						IORWPMacroBarDataEvents_SinkHelper sinkHelper = (IORWPMacroBarDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (sinkHelper.m_WindowLinkingGroupSymbolContextChangedDelegate != null && sinkHelper.m_WindowLinkingGroupSymbolContextChangedDelegate.Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(tmp0);
-							m_ConnectionPoint.Unadvise(tmp1.m_dwCookie);
-							if (tmp > 1)
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count > 1)
 							{
 								break;
 							}
