@@ -75,7 +75,7 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
@@ -84,8 +84,8 @@ namespace DalraVan
 					// then does nothing, as does removing a handler that was never added.
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							// Only sinks created by this event's add have a non-null
@@ -98,12 +98,12 @@ namespace DalraVan
 								// here even if Unadvise throws.
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								// index is the count taken before RemoveAt, so 1 here means the
+								// count was taken before RemoveAt, so 1 here means the
 								// list is now empty. Only then are the connection point released
 								// and both fields nulled, so the next add calls Init again. With
 								// two handlers, removing one leaves one sink and keeps the
 								// connection.
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -147,22 +147,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_BeforeCloseDelegate != null && sinkHelper.m_BeforeCloseDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -206,22 +206,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_BeforePrintDelegate != null && sinkHelper.m_BeforePrintDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -265,22 +265,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_BeforeSaveDelegate != null && sinkHelper.m_BeforeSaveDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -324,22 +324,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_DeactivateDelegate != null && sinkHelper.m_DeactivateDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -383,22 +383,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_DestroyingDelegate != null && sinkHelper.m_DestroyingDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -442,22 +442,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_OpenDelegate != null && sinkHelper.m_OpenDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -501,22 +501,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_RenameDelegate != null && sinkHelper.m_RenameDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -561,22 +561,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowActivateDelegate != null && sinkHelper.m_WindowActivateDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -621,22 +621,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowBeforeCloseDelegate != null && sinkHelper.m_WindowBeforeCloseDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -681,22 +681,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowBeforePrintDelegate != null && sinkHelper.m_WindowBeforePrintDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -741,22 +741,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowDeactivateDelegate != null && sinkHelper.m_WindowDeactivateDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -801,22 +801,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowDestroyingDelegate != null && sinkHelper.m_WindowDestroyingDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -860,22 +860,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowNewDelegate != null && sinkHelper.m_WindowNewDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -920,22 +920,22 @@ namespace DalraVan
 
 			remove 
 			{
-				int index, cookie;
+				int count;
 				IORWPWorkspaceEvents_SinkHelper sinkHelper;
 
 				lock (this)
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						index = m_aEventSinkHelpers.Count;
-						for(int i = 0; i < index; i ++)
+						count = m_aEventSinkHelpers.Count;
+						for(int i = 0; i < count; i ++)
 						{
 							sinkHelper = (IORWPWorkspaceEvents_SinkHelper) m_aEventSinkHelpers[i];
 							if (sinkHelper.m_WindowResizeDelegate != null && sinkHelper.m_WindowResizeDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (index == 1) 
+								if (count == 1) 
 								{ 
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
