@@ -17,7 +17,7 @@ namespace DalraVan
         /// wraps the returned IEnumVARIANT so foreach over this collection works from managed code.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        IEnumerator GetEnumerator();
+        new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8)][return: MarshalAs(UnmanagedType.IDispatch)]
         object Add();
         [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.IDispatch)][DispId(0x3f2)]

@@ -133,7 +133,7 @@ namespace DalraVan {
     }
 
     /// <summary>
-    /// Same steps as add_ApplicationClosed: it advises a new sink helper and stores the handler in
+    /// Same steps as add_ApplicationCreated: it advises a new sink helper and stores the handler in
     /// its ApplicationClosed delegate.
     /// </summary>
     public void add_ApplicationClosed(IORWPlatformEvents_ApplicationClosedEventHandler handler)
