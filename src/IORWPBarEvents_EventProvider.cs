@@ -33,12 +33,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPBarEvents_SinkHelper IORWPBarEvents_SinkHelper = new IORWPBarEvents_SinkHelper();
+                IORWPBarEvents_SinkHelper sinkHelper = new IORWPBarEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPBarEvents_SinkHelper, out cookie);
-                IORWPBarEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPBarEvents_SinkHelper.m_ShowDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPBarEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ShowDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -58,12 +58,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPBarEvents_SinkHelper IORWPBarEvents_SinkHelper = ((IORWPBarEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPBarEvents_SinkHelper.m_ShowDelegate != null) 
-                                        && IORWPBarEvents_SinkHelper.m_ShowDelegate.Equals(handler)))
+                            IORWPBarEvents_SinkHelper sinkHelper = ((IORWPBarEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_ShowDelegate != null) 
+                                        && sinkHelper.m_ShowDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPBarEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -91,12 +91,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPBarEvents_SinkHelper IORWPBarEvents_SinkHelper = new IORWPBarEvents_SinkHelper();
+                IORWPBarEvents_SinkHelper sinkHelper = new IORWPBarEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPBarEvents_SinkHelper, out cookie);
-                IORWPBarEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPBarEvents_SinkHelper.m_HideDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPBarEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_HideDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -115,12 +115,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPBarEvents_SinkHelper IORWPBarEvents_SinkHelper = ((IORWPBarEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPBarEvents_SinkHelper.m_HideDelegate != null) 
-                                        && IORWPBarEvents_SinkHelper.m_HideDelegate.Equals(handler)))
+                            IORWPBarEvents_SinkHelper sinkHelper = ((IORWPBarEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_HideDelegate != null) 
+                                        && sinkHelper.m_HideDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPBarEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

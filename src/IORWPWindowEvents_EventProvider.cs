@@ -44,16 +44,16 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
                 // Advise runs before the sink is stored in the list. If Advise throws, the list
                 // stays unchanged and no cookie is lost.
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Adding the same handler twice creates two sinks. The handler then runs twice per
                 // event and needs two removes to stop.
-                IORWPWindowEvents_SinkHelper.m_OpenDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                sinkHelper.m_OpenDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -76,14 +76,14 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_OpenDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_OpenDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_OpenDelegate != null) 
+                                        && sinkHelper.m_OpenDelegate.Equals(handler)))
                             {
                                 // The loop breaks right after RemoveAt, so the shifted indices are
                                 // never read.
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // When the last sink goes, the connection point is released and
                                 // both fields are reset. The next add then calls Init again.
                                 if ((count <= 1))
@@ -113,12 +113,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_BeforeCloseDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_BeforeCloseDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -138,12 +138,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_BeforeCloseDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_BeforeCloseDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_BeforeCloseDelegate != null) 
+                                        && sinkHelper.m_BeforeCloseDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -171,12 +171,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_BeforePrintDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_BeforePrintDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -195,12 +195,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_BeforePrintDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_BeforePrintDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_BeforePrintDelegate != null) 
+                                        && sinkHelper.m_BeforePrintDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -228,12 +228,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_ActivateDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ActivateDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -252,12 +252,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_ActivateDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_ActivateDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_ActivateDelegate != null) 
+                                        && sinkHelper.m_ActivateDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -285,12 +285,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_DeactivateDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DeactivateDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -309,12 +309,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_DeactivateDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_DeactivateDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_DeactivateDelegate != null) 
+                                        && sinkHelper.m_DeactivateDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -342,12 +342,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_ResizeDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ResizeDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -366,12 +366,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_ResizeDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_ResizeDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_ResizeDelegate != null) 
+                                        && sinkHelper.m_ResizeDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -399,12 +399,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_ClosedDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ClosedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -423,12 +423,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_ClosedDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_ClosedDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_ClosedDelegate != null) 
+                                        && sinkHelper.m_ClosedDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -456,12 +456,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_JoinGroupDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_JoinGroupDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -480,12 +480,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_JoinGroupDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_JoinGroupDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_JoinGroupDelegate != null) 
+                                        && sinkHelper.m_JoinGroupDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -513,12 +513,12 @@ namespace DalraVan
                 {
                     Init();
                 }
-                IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = new IORWPWindowEvents_SinkHelper();
+                IORWPWindowEvents_SinkHelper sinkHelper = new IORWPWindowEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(IORWPWindowEvents_SinkHelper, out cookie);
-                IORWPWindowEvents_SinkHelper.m_dwCookie = cookie;
-                IORWPWindowEvents_SinkHelper.m_QuitGroupDelegate = handler;
-                m_aEventSinkHelpers.Add(IORWPWindowEvents_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_QuitGroupDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -537,12 +537,12 @@ namespace DalraVan
                     {
                         do
                         {
-                            IORWPWindowEvents_SinkHelper IORWPWindowEvents_SinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                            if (((IORWPWindowEvents_SinkHelper.m_QuitGroupDelegate != null) 
-                                        && IORWPWindowEvents_SinkHelper.m_QuitGroupDelegate.Equals(handler)))
+                            IORWPWindowEvents_SinkHelper sinkHelper = ((IORWPWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((sinkHelper.m_QuitGroupDelegate != null) 
+                                        && sinkHelper.m_QuitGroupDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IORWPWindowEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((count <= 1))
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
